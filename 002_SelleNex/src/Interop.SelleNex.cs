@@ -19,6 +19,12 @@ namespace SelleNex
 		}
 	}
 	
+	[global::System.Runtime.InteropServices.ComEventInterface(typeof(_DBHYFCameraEvents), typeof(_DBHYFCameraEvents_EventProvider))]
+	[global::System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+	public interface _DBHYFCameraEvents_Event
+	{
+	}
+	
 	internal sealed class _DBHYFCameraEvents_EventProvider : _DBHYFCameraEvents_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
