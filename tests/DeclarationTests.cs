@@ -27,7 +27,7 @@ namespace Tests
         }
 
         [Fact]
-        public void CoclassAndInterfacesDeclareEveryMemberAlike()
+        public void CoclassInterfacesAndWrapperDeclareEveryMemberAlike()
         {
             Type coclass = typeof(SelleNex.ALRAVOCameraClass);
             Assert.True(typeof(SelleNex._DBHYFCamera).IsAssignableFrom(coclass));
@@ -46,6 +46,10 @@ namespace Tests
                     Assert.True(counterpart != null, type.Name + " lacks " + member.Name);
                     Assert.Equal(Signature(member), Signature(counterpart));
                 }
+                MethodInfo wrapper = Counterpart(typeof(AxSelleNex.AxALRAVOCamera), member);
+                Assert.True(wrapper != null && wrapper.IsPublic && wrapper.IsVirtual, "AxALRAVOCamera lacks " + member.Name);
+                Assert.Equal(member.ReturnType, wrapper.ReturnType);
+                Assert.Equal(member.GetParameters().Select(p => p.Name), wrapper.GetParameters().Select(p => p.Name));
             }
         }
     }
