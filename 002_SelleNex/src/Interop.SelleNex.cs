@@ -53,6 +53,15 @@ namespace SelleNex
 		}
 		public void Dispose()
 		{
+			if (m_ConnectionPoint != null)
+			{
+				foreach (_DBHYFCameraEvents_SinkHelper sink in m_aEventSinkHelpers)
+				{
+					m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+				}
+				Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+			}
 			GC.SuppressFinalize(this);
 		}
 	}
