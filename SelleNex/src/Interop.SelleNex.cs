@@ -33,12 +33,10 @@ namespace SelleNex
 		
 		private void Init()
 		{
-			IConnectionPoint pCP = null;
 			// These 16 bytes, in Guid(byte[]) order, form the ID of the event interface whose
 			// connection point is requested.
 			Guid g = new Guid(new byte[] { 69, 165, 174, 28, 145, 79, 2, 78, 183, 123, 5, 36, 52, 200, 162, 142 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-			m_ConnectionPoint = pCP;
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		
