@@ -8,15 +8,15 @@ namespace Tests
     using Xunit;
 
     /// <summary>
-    /// One test a job: AxALRAVOCamera joined to the camera control stand-in, as a program uses it.
+    /// AxALRAVOCamera joined to the camera control stand-in, as a program uses it.
     /// </summary>
-    public class JobTests : IDisposable
+    public class CameraTests : IDisposable
     {
         private readonly Stubs.CameraControl control = new Stubs.CameraControl();
         private readonly AxSelleNex.AxALRAVOCamera camera = new AxSelleNex.AxALRAVOCamera();
         private readonly string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 
-        public JobTests()
+        public CameraTests()
         {
             Directory.CreateDirectory(this.folder);
             Stubs.ActiveXSite.Attach(this.camera, this.control);
